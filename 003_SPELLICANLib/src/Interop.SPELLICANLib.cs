@@ -65,6 +65,46 @@ namespace SPELLICANLib {
 
    }
 
+   internal sealed partial class _DSpellicanCtrlEvents_EventProvider {
+      /// <summary>
+      /// Unadvises every sink with its cookie, then releases the connection point. Both fields
+      /// are null when Init never ran, and then nothing is done.
+      /// </summary>
+      public void Finalize() {
+         if (this.m_ConnectionPoint == null) return;
+         if (this.m_aEventSinkHelpers != null) {
+            foreach (_DSpellicanCtrlEvents_SinkHelper sink in this.m_aEventSinkHelpers) {
+               this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+            }
+            this.m_aEventSinkHelpers.Clear();
+         }
+         Marshal.ReleaseComObject(this.m_ConnectionPoint);
+         this.m_ConnectionPoint = null;
+      }
+   }
+
+   /// <summary>
+   /// The control's source (event) dispinterface, named by SpellicanCtrlClass's
+   /// ComSourceInterfaces. Its IID is the one Init builds from bytes.
+   /// </summary>
+   [ComImport, Guid("C6B83C55-759B-492F-BA4E-F23A626055BA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
+   public interface _DSpellicanCtrlEvents {
+   }
+
+   /// <summary>
+   /// The managed event interface of _DSpellicanCtrlEvents; the provider connects its sinks.
+   /// </summary>
+   [ComVisible(false), ComEventInterface(typeof(_DSpellicanCtrlEvents), typeof(_DSpellicanCtrlEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden)]
+   public interface _DSpellicanCtrlEvents_Event {
+   }
+
+   /// <summary>
+   /// The coclass interface: creating it creates a SpellicanCtrlClass.
+   /// </summary>
+   [ComImport, Guid("E9644707-6261-4CA5-BE8C-96644C063ABF"), CoClass(typeof(SpellicanCtrlClass))]
+   public interface SpellicanCtrl : _DSpellicanCtrl, _DSpellicanCtrlEvents_Event {
+   }
+
    #region Enumerations
 
    /// <summary>
