@@ -1,0 +1,23 @@
+using System.Xml.Serialization;
+
+namespace Amazon_PlugIn.com.amazon.soap {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace = "http://soap.amazon.com")]
+    public class ProductInfo {
+        
+        private Details[] detailsField;
+        
+        public Details[] Details {
+            get {
+                return this.detailsField;
+            }
+            set {
+                this.detailsField = value;
+            }
+        }
+    }
+}
