@@ -90,7 +90,7 @@ namespace Renvitix.Controls
 
 		
 		/// <summary>
-		/// Must be IID_IOleCommandTarget;
+		/// Must be the MSHTML command group, de4ba900-59ca-11cf-9592-444553540000;
 		/// See: http://msdn.microsoft.com/workshop/author/dhtml/reference/ids.asp#IDMGROUPID_MSHTML
 		/// </summary>
 		Guid CGID_MSHTML;
@@ -382,6 +382,16 @@ namespace Renvitix.Controls
 		private System.ComponentModel.Container components = null;
 
 		/// <summary>
+		/// Starts on a blank document in design mode, the mode that _view starts in.
+		/// </summary>
+		public HTMLEdit()
+		{
+			InitializeComponent();
+			CGID_MSHTML = new Guid("de4ba900-59ca-11cf-9592-444553540000");
+			createNewDocument();
+		}
+
+		/// <summary>
 		/// Only the designer container is disposed here. The child controls are disposed through
 		/// the base class.
 		/// </summary>
@@ -453,6 +463,7 @@ namespace Renvitix.Controls
 		{		
 			if (_view == viewValue) return;
 			
+			ViewMode leaving = _view;
 			_view = viewValue;
 			mshtml.IHTMLDocument2 doc = (mshtml.IHTMLDocument2) axWebBrowser.Document;
 
@@ -465,9 +476,9 @@ namespace Renvitix.Controls
 					doc.designMode = "On";
 					axWebBrowser.Visible = true;
 					rtHTMLSource.Visible = false;
-					// The body is reloaded from the source box, so markup typed in Html mode is
-					// what the browser shows after the switch.
-					setText(true, rtHTMLSource.Text); 
+					// Leaving Html mode, the body is reloaded from the source box, so markup typed
+					// there is what the browser shows after the switch.
+					if (leaving == ViewMode.Html) setText(true, rtHTMLSource.Text); 
 					break;
 				}
 
@@ -486,7 +497,7 @@ namespace Renvitix.Controls
 					doc.designMode = "Off";
 					axWebBrowser.Visible = true;
 					rtHTMLSource.Visible = false;
-					setText(true, rtHTMLSource.Text); 
+					if (leaving == ViewMode.Html) setText(true, rtHTMLSource.Text); 
 					break;
 				}
 			}
@@ -495,7 +506,7 @@ namespace Renvitix.Controls
 
 		/// <summary>
 		/// Replaces the document with an empty about:blank page in design mode. The source box is
-		/// cleared too, because Design and Preview copy that box into the body and would otherwise
+		/// cleared too, because leaving Html mode copies that box into the body and would otherwise
 		/// bring the old markup back. The result is always true when no exception is thrown.
 		/// </summary>
 		private bool createNewDocument()

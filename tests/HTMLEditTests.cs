@@ -1,0 +1,46 @@
+using Renvitix.Controls;
+using Xunit;
+
+public class HTMLEditTests {
+   const string Markup = "<p>Fish &amp; <b>chips</b></p>";
+
+   [Fact]
+   public void HtmlTextReadsBackAndNormalTextIsItsTextWithoutTags() {
+      using (HTMLEdit editor = new HTMLEdit()) {
+         editor.HtmlText = Markup;
+         Assert.Equal(Markup, editor.HtmlText);
+         Assert.Equal("Fish & chips", editor.NormalText);
+      }
+   }
+
+   [Fact]
+   public void SwitchingViewsKeepsTheMarkup() {
+      using (HTMLEdit editor = new HTMLEdit()) {
+         editor.HtmlText = Markup;
+         editor.CurrentView = HTMLEdit.ViewMode.Preview;
+         Assert.Equal(Markup, editor.HtmlText);
+         editor.CurrentView = HTMLEdit.ViewMode.Html;
+         editor.CurrentView = HTMLEdit.ViewMode.Design;
+         Assert.Equal(Markup, editor.HtmlText);
+      }
+   }
+
+   [Fact]
+   public void ClearEmptiesTheDocumentAndTheSourceBox() {
+      using (HTMLEdit editor = new HTMLEdit()) {
+         editor.HtmlText = Markup;
+         editor.CurrentView = HTMLEdit.ViewMode.Html;
+         Assert.True(editor.Clear());
+         Assert.Equal("", editor.HtmlText);
+         editor.CurrentView = HTMLEdit.ViewMode.Design;
+         Assert.Equal("", editor.HtmlText);
+      }
+   }
+
+   [Fact]
+   public void ACommandIsSentInTheMshtmlCommandGroup() {
+      using (HTMLEdit editor = new HTMLEdit()) {
+         Assert.True(editor.SendCommand(HTMLEdit.HtmlCmd.Bold));
+      }
+   }
+}
