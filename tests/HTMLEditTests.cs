@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Renvitix.Controls;
 using Xunit;
 
@@ -34,6 +35,18 @@ public class HTMLEditTests {
          Assert.Equal("", editor.HtmlText);
          editor.CurrentView = HTMLEdit.ViewMode.Design;
          Assert.Equal("", editor.HtmlText);
+      }
+   }
+
+   [Fact]
+   public void ClearPutsThePageItLoadsInDesignMode() {
+      using (HTMLEdit editor = new HTMLEdit()) {
+         // With a window, the browser completes the navigation later, on the message loop.
+         editor.CreateControl();
+         editor.Clear();
+         Application.DoEvents();
+         object document = ((AxSHDocVw.AxWebBrowser)editor.Controls[1]).Document;
+         Assert.Equal("On", ((mshtml.IHTMLDocument2)document).designMode);
       }
    }
 

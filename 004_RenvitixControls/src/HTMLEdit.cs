@@ -46,8 +46,8 @@ namespace Renvitix.Controls
 			/// </summary>
 			void Exec(
 				ref System.Guid pguidCmdGroup,
-				long nCmdId,
-				long nCmdExecOpt, 
+				uint nCmdId,
+				uint nCmdExecOpt, 
 				ref object pvaIn,
 				ref object pvaOut);
 		}
@@ -505,20 +505,31 @@ namespace Renvitix.Controls
 
 
 		/// <summary>
-		/// Replaces the document with an empty about:blank page in design mode. The source box is
-		/// cleared too, because leaving Html mode copies that box into the body and would otherwise
-		/// bring the old markup back. The result is always true when no exception is thrown.
+		/// Replaces the document with an empty about:blank page, put in design mode once it has loaded.
+		/// The source box is cleared too, because leaving Html mode copies that box into the body and
+		/// would otherwise bring the old markup back. The result is always true when no exception is
+		/// thrown.
 		/// </summary>
 		private bool createNewDocument()
 		{
 			object emptyObj = null;
+			axWebBrowser.DocumentComplete += new AxSHDocVw.DWebBrowserEvents2_DocumentCompleteEventHandler(axWebBrowser_DocumentComplete);
 			axWebBrowser.Navigate("about:blank", ref emptyObj, 
 				ref emptyObj, ref emptyObj, ref emptyObj);
 
-			mshtml.IHTMLDocument2 doc = (mshtml.IHTMLDocument2) axWebBrowser.Document; 
 			rtHTMLSource.Clear();
-			doc.designMode = "On";
 			return true;
+		}
+
+		/// <summary>
+		/// The navigation that createNewDocument starts completes after Navigate returns, so design
+		/// mode is set here, on the page that has loaded, and only once.
+		/// </summary>
+		private void axWebBrowser_DocumentComplete(object sender, AxSHDocVw.DWebBrowserEvents2_DocumentCompleteEvent e)
+		{
+			axWebBrowser.DocumentComplete -= new AxSHDocVw.DWebBrowserEvents2_DocumentCompleteEventHandler(axWebBrowser_DocumentComplete);
+			mshtml.IHTMLDocument2 doc = (mshtml.IHTMLDocument2) axWebBrowser.Document; 
+			doc.designMode = "On";
 		}
 
 		/// <summary>
@@ -633,7 +644,7 @@ namespace Renvitix.Controls
 				// Only the command ID travels. Exec option 0 is OLECMDEXECOPT_DODEFAULT, and the
 				// one placeholder object serves as both input and output, so no value is supplied
 				// to commands documented as taking one, such as FontName or ForeColor.
-				cmdTarg.Exec(ref CGID_MSHTML, (int)cmd, 0, ref emptyArg, ref emptyArg);
+				cmdTarg.Exec(ref CGID_MSHTML, (uint)cmd, 0, ref emptyArg, ref emptyArg);
 			}
 			catch
 			{

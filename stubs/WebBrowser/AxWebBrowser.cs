@@ -16,12 +16,25 @@ namespace AxSHDocVw
             get { return document; }
         }
 
+        public event DWebBrowserEvents2_DocumentCompleteEventHandler DocumentComplete;
+
         /// <summary>
-        /// Replaces the document with a new blank one at once, whatever the URL.
+        /// Replaces the document with a new blank one, whatever the URL, and raises DocumentComplete.
+        /// Once the control has a window this happens on its message loop, after Navigate returns,
+        /// as with the real control; before that, at once.
         /// </summary>
         public void Navigate(string URL, ref object Flags, ref object TargetFrameName, ref object PostData, ref object Headers)
         {
-            document = new mshtml.HtmlDocument().GetTransparentProxy();
+            MethodInvoker complete = delegate
+            {
+                document = new mshtml.HtmlDocument().GetTransparentProxy();
+                if (DocumentComplete != null)
+                    DocumentComplete(this, new DWebBrowserEvents2_DocumentCompleteEvent());
+            };
+            if (IsHandleCreated)
+                BeginInvoke(complete);
+            else
+                complete();
         }
 
         public void BeginInit()
@@ -31,5 +44,11 @@ namespace AxSHDocVw
         public void EndInit()
         {
         }
+    }
+
+    public delegate void DWebBrowserEvents2_DocumentCompleteEventHandler(object sender, DWebBrowserEvents2_DocumentCompleteEvent e);
+
+    public class DWebBrowserEvents2_DocumentCompleteEvent
+    {
     }
 }
