@@ -48,6 +48,6 @@ public class BookSearchPlugInTests : IClassFixture<SearchServiceFixture> {
 
    [Fact]
    public void ASearchTheServiceAnswersWithAFaultReportsTheError() {
-      Assert.Equal(new object[] { "Error! Are you currently online?" }, Search("Nobody", "Nothing"));
+      Assert.Equal(new object[] { "Error! There are no exact matches for the search." }, Search("Nobody", "Nothing"));
    }
 }

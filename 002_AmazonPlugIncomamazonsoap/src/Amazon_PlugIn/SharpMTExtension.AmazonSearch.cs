@@ -92,21 +92,20 @@ namespace Amazon_PlugIn
             request.keywords = Params[1];
             request.sort = "+pmrank";
 
-            // Any failure clears links already added, so the list holds only the error text.
+            // Any failure clears links already added, so the list holds only the error and its cause.
             try
             {
                 productInfo = searchService.AuthorSearchRequest(request);
-                foreach (Amazon_PlugIn.com.amazon.soap.Details detail in productInfo.Details)
+                foreach (Amazon_PlugIn.com.amazon.soap.Details detail in productInfo.Details ?? new Amazon_PlugIn.com.amazon.soap.Details[0])
                 {
                     string url = detail.Url;
                     // Keeps the link up to the associate tag and drops the tag and anything after
-                    // it. If the tag is absent, IndexOf gives -1 and Substring throws, which ends
-                    // in the error message below.
-                    url = url.Substring(0, url.IndexOf("webservices-20"));
+                    // it. A link without the tag is kept whole.
+                    if (url.IndexOf("webservices-20") >= 0) url = url.Substring(0, url.IndexOf("webservices-20"));
                     returnList.Add(string.Format("<a href=\"{0}\">{1}</a>", url, detail.ProductName));
                 }
             }
-            catch { returnList.Clear(); returnList.Add("Error! Are you currently online?"); }
+            catch (Exception e) { returnList.Clear(); returnList.Add("Error! " + e.Message); }
             return returnList.ToArray();
         }
 
