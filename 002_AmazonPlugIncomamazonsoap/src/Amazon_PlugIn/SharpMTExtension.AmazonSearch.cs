@@ -101,7 +101,8 @@ namespace Amazon_PlugIn
                     string url = detail.Url;
                     // Keeps the link up to the associate tag and drops the tag and anything after
                     // it. A link without the tag is kept whole.
-                    if (url.IndexOf("webservices-20") >= 0) url = url.Substring(0, url.IndexOf("webservices-20"));
+                    int tagAt = url.IndexOf("webservices-20");
+                    if (tagAt >= 0) url = url.Substring(0, tagAt);
                     returnList.Add(string.Format("<a href=\"{0}\">{1}</a>", url, detail.ProductName));
                 }
             }
