@@ -26,7 +26,7 @@ namespace SPELLICANLib {
       }
    }
 
-   internal sealed partial class _DSpellicanCtrlEvents_EventProvider : _DSpellicanCtrlEvents_Event, IDisposable {
+   internal sealed class _DSpellicanCtrlEvents_EventProvider : _DSpellicanCtrlEvents_Event, IDisposable {
       private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
       private System.Collections.ArrayList m_aEventSinkHelpers;
       private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -38,8 +38,8 @@ namespace SPELLICANLib {
          // as its source. Otherwise the call fails with a COMException and no connection point is
          // stored.
          Guid g_IID = new Guid(new byte[] { 0x55, 0x3c, 0xb8, 0xc6, 0x9b, 0x75, 0x2f, 0x49, 0xba, 0x4e, 0xf2, 0x3a, 0x62, 0x60, 0x55, 0xba });
-        this.m_ConnectionPointContainer.FindConnectionPoint(ref g_IID, out connectionPoint);
-         this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+         this.m_ConnectionPointContainer.FindConnectionPoint(ref g_IID, out connectionPoint);
+         this.m_ConnectionPoint = connectionPoint;
          // The sink list is created only after the lookup succeeds, so a failed
          // FindConnectionPoint leaves both fields null.
          this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -63,9 +63,6 @@ namespace SPELLICANLib {
          GC.SuppressFinalize(this);
       }
 
-   }
-
-   internal sealed partial class _DSpellicanCtrlEvents_EventProvider {
       /// <summary>
       /// Unadvises every sink with its cookie, then releases the connection point. Both fields
       /// are null when Init never ran, and then nothing is done.
