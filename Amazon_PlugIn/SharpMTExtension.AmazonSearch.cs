@@ -19,7 +19,7 @@ namespace Amazon_PlugIn
         }
         #endregion
 
-        #region ISharpExtension Members
+        #region ISharpMTExtension Members
 
         public int ParametersPassed
         {
