@@ -205,13 +205,13 @@ namespace Renvitix.Controls
 			/// </summary>
 			Cut = 16,
 		
-			/// < summary>
+			/// <summary>
 			/// Fires the onpaste event the pastes the contents of the clipboard into the current selection or range.
 			/// 
 			/// OLECMDEXECOPT_DONTPROMPUTER 
 			///  For reERROREncy, nCmdexecopt is ignored and pvaIn should provide the HWND where MSHTML will paste.
 			///  (Note that prior to IE5 this parameter was almost always ignored.)
-			///  A good value to use for pvaIn is the control""s window handle: playerName.WindowHandle. 
+			///  A good value to use for pvaIn is the control's window handle: playerName.WindowHandle. 
 			/// 
 			/// Not supported. Just issue OLECMDID.PASTE.
 			/// </summary>
@@ -308,7 +308,7 @@ namespace Renvitix.Controls
 			/// Indicates whether the selection should be kept when the new selection is set as a result of an OLECMDID_*  command. 
 			/// That is, when an OLECMDID_* command is executed on an empty selection (such as non-formatted text), 
 			/// MSHTML automatically expands the selection to a word. If OLECMDID_USER_SELECTION_KEEP is executed, 
-			/// MSHTML will keep the user""s empty selection instead of expanding it to a word
+			/// MSHTML will keep the user's empty selection instead of expanding it to a word
 			/// </summary>
 			KeepSelection = 2410,
 
