@@ -635,9 +635,8 @@ namespace Renvitix.Controls
 		{
 			// The document object is reached as IOleCommandTarget through a COM cast, because the
 			// MSHTML editing commands run through its Exec method.
-			mshtml.IHTMLDocument doc = (mshtml.IHTMLDocument)axWebBrowser.Document;
 			object emptyArg = new object();
-			IOleCommandTarget cmdTarg = (IOleCommandTarget)doc;
+			IOleCommandTarget cmdTarg = (IOleCommandTarget)axWebBrowser.Document;
 
 			try
 			{

@@ -11,11 +11,7 @@ using System.Text.RegularExpressions;
 
 namespace mshtml
 {
-    public interface IHTMLDocument
-    {
-    }
-
-    public interface IHTMLDocument2 : IHTMLDocument
+    public interface IHTMLDocument2
     {
         string designMode { get; set; }
         IHTMLElement body { get; }
